@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using System.Collections.Generic;
-using Shared = Metadata;
 
 /// <summary>
 /// Every field is static and NonSerialized, so nothing here is saved with a scene or prefab; all
