@@ -34,8 +34,6 @@ public class BallCollision : MonoBehaviour
 				
 				Vector3 velocity = this.rigidbody.velocity;
 				velocity.x = velocity.x / 4;
-				this.rigidbody.velocity = velocity;
-				velocity = this.rigidbody.velocity;
 				// z is made negative whatever its sign, at a sixth of its size: (8, 2, 12) becomes
 				// (2, 2, -2).
 				velocity.z = -Mathf.Abs(velocity.z / 6);
